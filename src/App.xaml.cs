@@ -179,6 +179,7 @@ namespace NORRORA
 
             LoginWindow loginWindow = new LoginWindow(false);
             loginWindow.Show();
+            DXSplashScreen.Close();
         }
 
         private bool IsLoginOk()

@@ -307,7 +307,7 @@ namespace NORRORA
                 remoteFilepath = remoteFilepath + remoteSubDir + "/" + Path.GetFileName(localFilepath);
             }
 
-            bool bResult = conn.UploadFile(localFilepath, remoteFilepath, true, false, true);            
+            bool bResult = conn.UploadFile(localFilepath, remoteFilepath, FtpRemoteExists.Overwrite, false, FtpVerify.Retry) == FtpStatus.Success;
 
             conn.Disconnect();
 

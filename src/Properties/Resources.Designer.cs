@@ -9,7 +9,7 @@ namespace NORRORA.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class Resources {
+    public partial class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
@@ -2512,6 +2512,24 @@ namespace NORRORA.Properties {
         public static string DB_AI_169 {
             get {
                 return ResourceManager.GetString("DB_AI_169", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   선택된 자료가 없습니다.
+        /// </summary>
+        public static string MSG_NOT_SELECT {
+            get {
+                return ResourceManager.GetString("MSG_NOT_SELECT", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   검색된 자료가 없습니다.
+        /// </summary>
+        public static string MSG_FIND_FAIL {
+            get {
+                return ResourceManager.GetString("MSG_FIND_FAIL", resourceCulture);
             }
         }
     }

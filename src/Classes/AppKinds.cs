@@ -1,0 +1,12 @@
+namespace NORRORA.Classes
+{
+    public enum AppKinds
+    {
+        CS
+    }
+
+    public static class ApplicationDetails
+    {
+        public const string ProductName = "NORRORA";
+    }
+}

@@ -1,0 +1,16 @@
+namespace NORRORA.DbObject
+{
+    /// <summary>
+    /// 로그인 사용자: an employee (UserCode) or a customer (CustomerCode), see GMod.LoadLoginUserInfo*.
+    /// </summary>
+    public class LoginUserInfo
+    {
+        public string UserCode { get; set; }
+        public string UserName { get; set; }
+        public string UserID { get; set; }
+        public string CustomerCode { get; set; }
+        public int OfficeCode { get; set; }
+        public string OfficeName { get; set; }
+        public BizMode CustomerBizMode { get; set; }
+    }
+}
