@@ -1,4 +1,9 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using MjLib.DB;
 using NORRORA;
 using Xunit;
@@ -42,6 +47,45 @@ namespace NORRORA.Tests
         public static void Sql(string _sql)
         {
             Assert.NotEqual(-1, GVar.Db.ExecuteNonQuery(_sql));
+        }
+    }
+
+    /// <summary>
+    /// An HTTP server on 127.0.0.1 that answers each request with _answer of its posted body.
+    /// </summary>
+    sealed class LocalHttpServer : IDisposable
+    {
+        private readonly HttpListener m_listener = new HttpListener();
+
+        public string Url { get; private set; }
+
+        public LocalHttpServer(Func<string, string> _answer)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            Url = string.Format("http://127.0.0.1:{0}/", ((IPEndPoint)probe.LocalEndpoint).Port);
+            probe.Stop();
+
+            m_listener.Prefixes.Add(Url);
+            m_listener.Start();
+            Task.Run(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext context;
+                    try { context = m_listener.GetContext(); }
+                    catch (Exception) { return; }
+                    string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                    byte[] answer = Encoding.UTF8.GetBytes(_answer(body));
+                    context.Response.OutputStream.Write(answer, 0, answer.Length);
+                    context.Response.Close();
+                }
+            });
+        }
+
+        public void Dispose()
+        {
+            m_listener.Close();
         }
     }
 }

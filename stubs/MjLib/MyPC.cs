@@ -52,7 +52,8 @@ namespace MjLib
         public static string GetMacAddress()
         {
             NetworkInterface nic = NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n =>
-                n.NetworkInterfaceType != NetworkInterfaceType.Loopback && n.GetPhysicalAddress().GetAddressBytes().Length == 6);
+                n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback
+                && n.GetPhysicalAddress().GetAddressBytes().Length == 6);
             if (nic == null)
                 return string.Empty;
             return BitConverter.ToString(nic.GetPhysicalAddress().GetAddressBytes());
