@@ -39,6 +39,7 @@ for i in $(seq 1 50); do
     (exec 3<>/dev/tcp/127.0.0.1/$NORRORA_TEST_FTP_PORT) 2>/dev/null && break
     sleep 0.2
 done
+kill -0 "$ftp_pid" 2>/dev/null || { cat /tmp/norrora-ftp.log; exit 1; }
 
 export MONO_IOMAP=all
 log=$(mktemp)
