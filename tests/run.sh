@@ -30,10 +30,10 @@ GRANT ALL ON $NORRORA_TEST_DB.* TO '$NORRORA_TEST_DB_USER'@'localhost';
 SQL
 mariadb "$NORRORA_TEST_DB" < src/schema.sql || exit 1
 
-# FTP server: a temporary root, one user.
+# FTP server (tests/ftpserver.py): a temporary root, one user.
 export NORRORA_TEST_FTP_ROOT=$(mktemp -d) NORRORA_TEST_FTP_PORT=2121 NORRORA_TEST_FTP_USER=ftpuser NORRORA_TEST_FTP_PASSWD=ftp_pw
-/usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "$NORRORA_TEST_FTP_PORT" -d "$NORRORA_TEST_FTP_ROOT" -w \
-    -u "$NORRORA_TEST_FTP_USER" -P "$NORRORA_TEST_FTP_PASSWD" >/tmp/norrora-ftp.log 2>&1 &
+/usr/bin/python3 tests/ftpserver.py "$NORRORA_TEST_FTP_ROOT" "$NORRORA_TEST_FTP_PORT" \
+    "$NORRORA_TEST_FTP_USER" "$NORRORA_TEST_FTP_PASSWD" >/tmp/norrora-ftp.log 2>&1 &
 ftp_pid=$!
 for i in $(seq 1 50); do
     (exec 3<>/dev/tcp/127.0.0.1/$NORRORA_TEST_FTP_PORT) 2>/dev/null && break
