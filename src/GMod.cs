@@ -426,7 +426,8 @@ namespace NORRORA
         }
 
         /// <summary>
-        /// Parses the value's ToString(); null, empty or non-integer text gives 0.
+        /// Parses the value's ToString(); "True"/"False" give 1/0, and null, empty or other
+        /// non-integer text gives 0.
         /// </summary>
         public static int ConvertToInt(object _value)
         {
@@ -438,11 +439,11 @@ namespace NORRORA
             else if (int.TryParse(_value.ToString(), out iValue) == false)
             {
                 // int.TryParse로 변환되지 않았다면
-                if (_value == "True")
+                if (_value.ToString() == "True")
                 {
                     iValue = 1;
                 }
-                else if (_value == "False")
+                else if (_value.ToString() == "False")
                 {
                     iValue = 0;
                 }
@@ -1261,8 +1262,8 @@ namespace NORRORA
         }
 
         /// <summary>
-        /// Rounded to at most 2 decimals, e.g. 1536 bytes as KB gives 1.5. _iType outside 0..2
-        /// returns 0.
+        /// Rounded to at most 2 decimals, e.g. 1536 bytes as KB gives 1.5, and less than 0.005
+        /// gives 0. _iType outside 0..2 returns 0.
         /// </summary>
         public static double GetFileSizeTrans(double _dByte, int _iType = 0)
         {
@@ -1274,13 +1275,13 @@ namespace NORRORA
             switch (_iType)
             {
                 case 0:         // KB
-                    dSize = double.Parse(string.Format("{0:##.##}", _dByte / 1024));
+                    dSize = double.Parse(string.Format("{0:0.##}", _dByte / 1024));
                     break;
                 case 1:         // MB
-                    dSize = double.Parse(string.Format("{0:##.##}", _dByte / 1048576));
+                    dSize = double.Parse(string.Format("{0:0.##}", _dByte / 1048576));
                     break;
                 case 2:         // GB
-                    dSize = double.Parse(string.Format("{0:##.##}", _dByte / 1073741824));
+                    dSize = double.Parse(string.Format("{0:0.##}", _dByte / 1073741824));
                     break;
             }
 
@@ -1405,7 +1406,7 @@ namespace NORRORA
 
             if (result.IndexOf('\0') > 0)
             {
-                result = result.Substring(0, result.IndexOf('\0') - 1);
+                result = result.Substring(0, result.IndexOf('\0'));
             }
 
             // Quotes are doubled first, then backslashes, so the value stays one literal where the
