@@ -237,37 +237,40 @@ namespace NORRORA
             request.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
             request.Method = WebRequestMethods.Ftp.UploadFile;
 
-            FileStream localFileStream = new FileStream(filename, FileMode.Open, FileAccess.Read);
-
-            Stream requestStream = request.GetRequestStream();
-
-            try
+            using (FileStream localFileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
-                // Read File And Write To FTP File
-                byte[] buffer = new byte[1024];
-                var filecount = localFileStream.Length / 1024;
+                Stream requestStream = request.GetRequestStream();
 
-                int curCount = 0;
-                while (true)
+                try
                 {
-                    int read = localFileStream.Read(buffer, 0, buffer.Length);
-                    // Read returns 0 only at end of file, which ends the copy.
-                    if (read == 0)
-                        break;
+                    // Read File And Write To FTP File
+                    byte[] buffer = new byte[1024];
+                    var filecount = localFileStream.Length / 1024;
 
-                    requestStream.Write(buffer, 0, read);
-                    curCount = curCount + 1;
+                    int curCount = 0;
+                    while (true)
+                    {
+                        int read = localFileStream.Read(buffer, 0, buffer.Length);
+                        // Read returns 0 only at end of file, which ends the copy.
+                        if (read == 0)
+                            break;
+
+                        requestStream.Write(buffer, 0, read);
+                        curCount = curCount + 1;
+                    }
+
+                    // Closing the request stream is what completes the upload on the server.
+                    requestStream.Close();
+                    localFileStream.Close();
+                    return true;
                 }
-
-                // Closing the request stream is what completes the upload on the server.
-                requestStream.Close();
-                localFileStream.Close();
-                return true;
-            }
-            catch (Exception ex)
-            {
-                GMod.ExceptionCommon(ex, true, "");
-                return false;
+                catch (Exception ex)
+                {
+                    // Abort releases the FTP connection that the failed upload still holds.
+                    request.Abort();
+                    GMod.ExceptionCommon(ex, true, "");
+                    return false;
+                }
             }
         }
 

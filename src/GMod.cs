@@ -48,9 +48,9 @@ namespace NORRORA
 
             // 로그인 창에서 사용자구분(0=사원, 1=거래처) 정보는 GMod.LoadLoginUserInfo함수 호출 이전에
             // GVar.LoginUser.UserType에 세팅되어 있음
-            // 따라서, UserType은 변경하지 말 것.(CustomerLogin, EmployeesLogin의 PasswordConfirm 메서드 참조)
+            // 따라서, UserType은 변경하지 말 것.(Modules.LoginCheck.Login 참조)
 
-            GVar.LoginUser = new DbObject.LoginUserInfo();
+            GVar.LoginUser = new DbObject.LoginUserInfo { UserType = GVar.LoginUser?.UserType ?? 0 };
             GVar.LoginUser.UserCode = _userCode;
             GVar.LoginUser.UserName = dataTable.Rows[0]["name"].ToString();
             GVar.LoginUser.UserID = dataTable.Rows[0]["loginid"].ToString();
@@ -81,7 +81,7 @@ namespace NORRORA
                 return false;
             }
 
-            GVar.LoginUser = new DbObject.LoginUserInfo();
+            GVar.LoginUser = new DbObject.LoginUserInfo { UserType = GVar.LoginUser?.UserType ?? 0 };
             GVar.LoginUser.CustomerCode = _userCode;
             GVar.LoginUser.UserName = dataTable.Rows[0]["name"].ToString();
             // ocode must be integer text, or int.Parse throws.

@@ -85,6 +85,11 @@ namespace NORRORA.Tests
             Assert.Equal(new DateTime(2000, 1, 1), kept);
             Assert.False(FtpUtils_Mutil.Download(Path.Combine(m_local, "none.txt"), m_folder + "/none.txt"));
             Assert.Null(FtpUtils_Mutil.GetFileList(m_folder + "/nofolder", ref isListed));
+
+            // A refused upload leaves the local file free.
+            string local = LocalFile("kept.txt", "k");
+            Assert.ThrowsAny<System.Net.WebException>(() => FtpUtils_Mutil.Upload(m_folder + "/nofolder", local));
+            new FileStream(local, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
 
         [Fact]

@@ -29,6 +29,7 @@ namespace NORRORA.Tests
             Assert.True(LoginCheck.Login(true, "buyer", "비밀1", out message));
 
             Assert.Equal("21", GVar.LoginUser.CustomerCode);
+            Assert.Equal(1, GVar.LoginUser.UserType);
             Assert.Equal(BizMode.BUY, GVar.LoginUser.CustomerBizMode);
             Assert.False(GVar.Auth.GetValue("(GV)ExcelExp", DbObject.AuthorityType.VIEW_OR_USE, false, true));
             Assert.True(GVar.Auth.GetValue("(GV)Other", DbObject.AuthorityType.VIEW_OR_USE, false, true));

@@ -5,6 +5,8 @@ namespace NORRORA.DbObject
     /// </summary>
     public class LoginUserInfo
     {
+        /// <summary>사용자구분: 0=사원, 1=거래처 (set by LoginCheck.Login).</summary>
+        public int UserType { get; set; }
         public string UserCode { get; set; }
         public string UserName { get; set; }
         public string UserID { get; set; }

@@ -38,6 +38,7 @@ namespace NORRORA.Modules
                 return false;
             }
 
+            GVar.LoginUser = new DbObject.LoginUserInfo { UserType = _isCustomer ? 1 : 0 };
             if (_isCustomer)
             {
                 if (GMod.LoadLoginUserInfo_Customer(sCode) == false)
