@@ -35,6 +35,8 @@ namespace NORRORA
         private readonly byte[] m_key = new byte[16];
         private readonly byte[] m_iv = new byte[16];
         bool m_isNewUser = false;
+        [ThreadStatic]
+        static bool m_isWritingExceptionLog;
         bool Application_Startup_Common(object sender, StartupEventArgs e)
         {
             var appGuid = Application.Current.GetType().Assembly.GetName().Name + AppKinds.CS.ToString() + "_MutaxCheck";
@@ -62,6 +64,10 @@ namespace NORRORA
 
             AppDomain.CurrentDomain.FirstChanceException += delegate (Object senders, System.Runtime.ExceptionServices.FirstChanceExceptionEventArgs error)
             {
+                // 로그 저장 중에 난 예외는 다시 기록하지 않음 (재귀 호출 방지)
+                if (m_isWritingExceptionLog)
+                    return;
+                m_isWritingExceptionLog = true;
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine(error.Exception.GetType().FullName);
                 sb.AppendLine(error.Exception.Message);
@@ -70,19 +76,20 @@ namespace NORRORA
                 sb.AppendLine();
                 // 로그파일 저장
                 string sDirTemp = AppDomain.CurrentDomain.BaseDirectory + "UnHandledException"; ;
-                if (Directory.Exists(sDirTemp) == false)
-                {
-                    Directory.CreateDirectory(sDirTemp);
-                }
                 string sLogFile = sDirTemp + @"\" + System.DateTime.Now.ToString("yyyyMMdd_HHmmss_") + "logFile.txt";
                 try
                 {
+                    if (Directory.Exists(sDirTemp) == false)
+                    {
+                        Directory.CreateDirectory(sDirTemp);
+                    }
                     File.AppendAllText(sLogFile, sb.ToString());
                 }
                 catch (Exception)
                 {
 
                 }
+                m_isWritingExceptionLog = false;
             };
 
             return true;

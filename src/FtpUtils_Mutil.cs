@@ -40,6 +40,7 @@ namespace NORRORA
         {
             StringBuilder result = new StringBuilder();
 
+            WebResponse response = null;
             try
             {
 
@@ -49,7 +50,7 @@ namespace NORRORA
                 request.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
                 request.Method = WebRequestMethods.Ftp.ListDirectory;
 
-                WebResponse response = request.GetResponse();
+                response = request.GetResponse();
 
                 StreamReader reader = new StreamReader(response.GetResponseStream(), ftpEncoding);
 
@@ -80,6 +81,7 @@ namespace NORRORA
             }
             catch (Exception ex)
             {
+                if (response != null) response.Close();
                 returnReason = ex.Message;
                 return false;
             }
@@ -310,9 +312,15 @@ namespace NORRORA
                 remoteFilepath = remoteFilepath + remoteSubDir + "/" + Path.GetFileName(localFilepath);
             }
 
-            bool bResult = conn.UploadFile(localFilepath, remoteFilepath, FtpRemoteExists.Overwrite, false, FtpVerify.Retry) == FtpStatus.Success;
-
-            conn.Disconnect();
+            bool bResult;
+            try
+            {
+                bResult = conn.UploadFile(localFilepath, remoteFilepath, FtpRemoteExists.Overwrite, false, FtpVerify.Retry) == FtpStatus.Success;
+            }
+            finally
+            {
+                conn.Disconnect();
+            }
 
             return bResult;
         }
@@ -377,6 +385,7 @@ namespace NORRORA
         {
             List<string> filesList = new List<string>();
             string line = null;
+            WebResponse response = null;
             try
             {
                 
@@ -386,7 +395,7 @@ namespace NORRORA
                 request.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
                 request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
 
-                WebResponse response = request.GetResponse();
+                response = request.GetResponse();
                 StreamReader reader = new StreamReader(response.GetResponseStream(), ftpEncoding);
 
                 while ((line = reader.ReadLine()) != null)
@@ -400,6 +409,7 @@ namespace NORRORA
             }
             catch
             {
+                if (response != null) response.Close();
                 return filesList;
             }
         }
@@ -408,6 +418,7 @@ namespace NORRORA
         {
             StringBuilder result = new StringBuilder();
 
+            WebResponse response = null;
             try
             {
               
@@ -417,7 +428,7 @@ namespace NORRORA
                 request.Credentials = new NetworkCredential(ftpUserID, ftpPassword);                
                 request.Method = WebRequestMethods.Ftp.ListDirectory;                
 
-                WebResponse response = request.GetResponse();
+                response = request.GetResponse();
 
                 StreamReader reader = new StreamReader(response.GetResponseStream(), ftpEncoding);
 
@@ -448,6 +459,7 @@ namespace NORRORA
             }
             catch (Exception ex)
             {
+                if (response != null) response.Close();
                 return null;
             }
         }
@@ -653,6 +665,7 @@ namespace NORRORA
         {
             string result = string.Empty;
 
+            FtpWebResponse response = null;
             try
             {
                 FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ftpServerIP + ":" + ftpPort + "/" + _dirName));
@@ -661,7 +674,7 @@ namespace NORRORA
                 ftp.UsePassive = usePassive;
                 ftp.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
 
-                FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
+                response = (FtpWebResponse)ftp.GetResponse();
                 StreamReader sr = new StreamReader(response.GetResponseStream(), ftpEncoding);
                 // The listing is split on CRLF with empty entries dropped. An empty folder gives
                 // an empty array and nothing is deleted.
@@ -679,7 +692,10 @@ namespace NORRORA
                     DeleteFTP(_dirName + "\\" + result);
                 }
             }
-            catch { }
+            catch
+            {
+                if (response != null) response.Close();
+            }
         }
 
         /// <summary>
@@ -688,6 +704,7 @@ namespace NORRORA
         /// </summary>
         public static bool CheckFtpDir(string rootPath, string dirName)
         {
+            FtpWebResponse response = null;
             try
             {
                 FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ftpServerIP + ":" + ftpPort + "/" + rootPath));
@@ -696,7 +713,7 @@ namespace NORRORA
                 ftp.UsePassive = usePassive;
                 ftp.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
 
-                FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
+                response = (FtpWebResponse)ftp.GetResponse();
                 StreamReader sr = new StreamReader(response.GetResponseStream(), ftpEncoding);
                 string[] files = sr.ReadToEnd().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
 
@@ -713,6 +730,7 @@ namespace NORRORA
             }
             catch
             {
+                if (response != null) response.Close();
                 return false;
             }
 
@@ -725,6 +743,7 @@ namespace NORRORA
         public static string[] GetProdLowRank(string rootPath)
         {
             string[] files = null;
+            FtpWebResponse response = null;
             try
             {
                 FtpWebRequest ftp = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ftpServerIP + ":" + ftpPort + "/" + rootPath));
@@ -733,7 +752,7 @@ namespace NORRORA
                 ftp.UsePassive = usePassive;
                 ftp.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
 
-                FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
+                response = (FtpWebResponse)ftp.GetResponse();
                 StreamReader sr = new StreamReader(response.GetResponseStream(), ftpEncoding);
 
                 files = sr.ReadToEnd().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
@@ -744,6 +763,7 @@ namespace NORRORA
             }
             catch
             {
+                if (response != null) response.Close();
                 return files;
             }
         }

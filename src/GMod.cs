@@ -1386,6 +1386,8 @@ namespace NORRORA
                 {
                     LocalPrintServer serverPrint = new LocalPrintServer();
                     PrintQueue printDefault = serverPrint.DefaultPrintQueue;                
+                    printDefault.Dispose();
+                    serverPrint.Dispose();
                 }
                 catch
                 {
@@ -1404,7 +1406,7 @@ namespace NORRORA
         {
             string result = _sData;
 
-            if (result.IndexOf('\0') > 0)
+            if (result.IndexOf('\0') >= 0)
             {
                 result = result.Substring(0, result.IndexOf('\0'));
             }

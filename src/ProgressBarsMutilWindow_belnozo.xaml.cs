@@ -366,6 +366,8 @@ namespace NORRORA
 					UpdateProgressUtil.SetValue( m_curProgressBar, (int)m_curProgressBar.Value + 1 );
 
 					WaitHandle.WaitAny( new WaitHandle[] { rWh } );
+
+					rWh.Dispose();
 				}
 			}
 

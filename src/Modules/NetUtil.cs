@@ -20,6 +20,7 @@ namespace NORRORA.Modules
             // Any failure along the way, such as a bad URL or an error response thrown by
             // GetResponse, is passed to GMod.ExceptionCommon and returns an empty string.
             string resultAllText = string.Empty;
+            WebResponse res = null;
             try
             {
                 byte[] byteArray = _writeEncode.GetBytes(_postdata);
@@ -32,7 +33,7 @@ namespace NORRORA.Modules
                 Stream dataStream = req.GetRequestStream();
                 dataStream.Write(byteArray, 0, byteArray.Length);
                 dataStream.Close();
-                WebResponse res = req.GetResponse();
+                res = req.GetResponse();
                 Stream receiveStream = res.GetResponseStream();
                 StreamReader sr = new StreamReader(receiveStream, _readEncode);
                 resultAllText = sr.ReadToEnd();
@@ -42,6 +43,7 @@ namespace NORRORA.Modules
             }
             catch (Exception e)
             {
+                if (res != null) res.Close();
                 GMod.ExceptionCommon(e, _isShowMessageBox, "");
                 return string.Empty;
             }

@@ -118,17 +118,17 @@ namespace NORRORA.Modules
                 // The database is written only for a new key or a changed value.
                 if (!mDict.TryGetValue(_configKey, out tmp))
                 {
-                    mDict.Add(_configKey, _configValue);
-
                     // DB 에 넣어준다
                     SaveConfigOneItem(_configKey, _configValue);
+
+                    mDict.Add(_configKey, _configValue);
                 }
                 else if (tmp != _configValue)
                 {
-                    mDict[_configKey] = _configValue;
-
                     // DB 에 넣어준다
                     SaveConfigOneItem(_configKey, _configValue);
+
+                    mDict[_configKey] = _configValue;
                 }
                 else
                 {

@@ -134,17 +134,17 @@ namespace NORRORA.Modules
                 string tmp;
                 if (!mDict.TryGetValue(_gridName, out tmp))
                 {
-                    mDict.Add(_gridName, _layoutXml);
-
                     // DB 에 넣어준다
                     SaveConfigOneItem(_gridName, _layoutXml);
+
+                    mDict.Add(_gridName, _layoutXml);
                 }
                 else if (tmp != _layoutXml)
                 {
-                    mDict[_gridName] = _layoutXml;
-
                     // DB 에 넣어준다
                     SaveConfigOneItem(_gridName, _layoutXml);
+
+                    mDict[_gridName] = _layoutXml;
                 }
                 else
                 {
