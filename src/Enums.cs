@@ -10,7 +10,7 @@ namespace NORRORA
 
     public enum AccountBookType
     {
-        None, PaymentVoucher, DepositSlip, Debit, Credit
+        None, DepositSlip, PaymentVoucher, Debit, Credit
     }
 
     public enum AccountDrCrType

@@ -119,9 +119,9 @@ namespace NORRORA
             {
                 case 0:
                     // 로컬 컴퓨터에 저장
-                    string folderPath1 = AppDomain.CurrentDomain.BaseDirectory + @"DBS\FormIni";
-                    FileDir.CreateDirectoryIfNotExist(folderPath1);
-                    return new XmlConfig(folderPath1 + @"\" + _formName + ".dat");
+                    string folderPath = AppDomain.CurrentDomain.BaseDirectory + @"DBS\FormIni";
+                    FileDir.CreateDirectoryIfNotExist(folderPath);
+                    return new XmlConfig(folderPath + @"\" + _formName + ".dat");
                 case 1:  
                     // DB에 저장
                     return new Modules.UserConfig(GVar.Db, GVar.LoginUser.CustomerCode, _formName);
@@ -279,7 +279,7 @@ namespace NORRORA
         /// <param name="_fieldValue"></param>
         /// <param name="_isShowYesNoMsg"></param>
         /// <returns></returns>
-        public static bool IsVNORRORAteUniq(string _title, string _table, string _fieldName, string _fieldValue, string _sqlWhere, bool _isShowYesNoMsg)
+        public static bool IsValidateUniq(string _title, string _table, string _fieldName, string _fieldValue, string _sqlWhere, bool _isShowYesNoMsg)
         {
             // True means no duplicate. With a duplicate, the Yes/No prompt defaults to No, and
             // answering Yes still returns true.
@@ -313,7 +313,7 @@ namespace NORRORA
         /// <param name="_sqlWhere"></param>
         /// <param name="_isShowYesNoMsg"></param>
         /// <returns></returns>
-        public static bool IsVNORRORAteUniq(string _title, string _table, string _fieldName, Control _ctlFieldValue, string _sqlWhere, bool _isShowYesNoMsg)
+        public static bool IsValidateUniq(string _title, string _table, string _fieldName, Control _ctlFieldValue, string _sqlWhere, bool _isShowYesNoMsg)
         {
             return false;
         }
@@ -744,11 +744,11 @@ namespace NORRORA
                     return AccountDrCrType.Debit;
 
                 // 입금
-                case AccountBookType.PaymentVoucher:
+                case AccountBookType.DepositSlip:
                     return AccountDrCrType.Debit;
 
                 // 출금
-                case AccountBookType.DepositSlip:
+                case AccountBookType.PaymentVoucher:
                     return AccountDrCrType.Credit;
 
                 // 차변
@@ -943,7 +943,7 @@ namespace NORRORA
         /// </summary>
         /// <param name="_sText"></param>
         /// <returns></returns>
-        public static bool IsVNORRORAteNumber(string _sText)
+        public static bool IsValidateNumber(string _sText)
         {
             double outValue;
             // Uses NumberStyles.Any with the invariant culture, so text such as "(1,000)" or "1e3"
@@ -959,10 +959,10 @@ namespace NORRORA
         /// </summary>
         public static bool CheckSecurityIP()
         {
-            string sGitIP = string.Empty;
-            sGitIP = MyPC.GetExternalIPAddress();
+            string sExternalIP = string.Empty;
+            sExternalIP = MyPC.GetExternalIPAddress();
 
-            if (GVar.Db.GetRowCount("security_ip", "ipv4 = '" + CnvSQLData(sGitIP ?? string.Empty) + "' AND isuse = 1") > 0)
+            if (GVar.Db.GetRowCount("security_ip", "ipv4 = '" + CnvSQLData(sExternalIP ?? string.Empty) + "' AND isuse = 1") > 0)
             {
                 return false;
             }
@@ -982,15 +982,15 @@ namespace NORRORA
             bool chkUpd = false;    // MAC 수정 확인
             bool result;            // 최종 결과값
 
-            string mcaAdd = string.Empty;
+            string macAddress = string.Empty;
             string compName = string.Empty;
 
             string sSql = string.Empty;
 
-            mcaAdd = MyPC.GetMacAddress();
+            macAddress = MyPC.GetMacAddress();
             compName = MyPC.GetMyComputerName();
 
-            string sqlMac = CnvSQLData(mcaAdd ?? string.Empty);
+            string sqlMac = CnvSQLData(macAddress ?? string.Empty);
             string sqlCompName = CnvSQLData(compName ?? string.Empty);
 
             sSql = "SELECT s.isapproval FROM security_mac AS s WHERE s.mac = '" + sqlMac + "'";
@@ -1101,7 +1101,7 @@ namespace NORRORA
             // The MAC is handed back only on refusal, for the error message.
             if (chkUse == false)
             {
-                _sLocalMac = mcaAdd;
+                _sLocalMac = macAddress;
             }
 
             result = chkUse;

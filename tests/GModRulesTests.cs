@@ -151,10 +151,10 @@ namespace NORRORA.Tests
             Assert.Equal("O''Brien\\\\x", GMod.CnvSQLData("O'Brien\\x"));
             Assert.Equal("ab", GMod.CnvSQLData("ab\0cd"));
 
-            Assert.True(GMod.IsVNORRORAteNumber("(1,000)"));
-            Assert.True(GMod.IsVNORRORAteNumber("1e3"));
-            Assert.False(GMod.IsVNORRORAteNumber("12a"));
-            Assert.False(GMod.IsVNORRORAteNumber(""));
+            Assert.True(GMod.IsValidateNumber("(1,000)"));
+            Assert.True(GMod.IsValidateNumber("1e3"));
+            Assert.False(GMod.IsValidateNumber("12a"));
+            Assert.False(GMod.IsValidateNumber(""));
 
             Assert.Equal("Provider=Microsoft.ACE.OLEDB.12.0; Extended Properties = Excel 12.0;Data Source = c:\\a.xlsx;", GMod.GetExcelConnectString("c:\\a.xlsx"));
             Assert.Throws<ArgumentOutOfRangeException>(() => GMod.GetExcelConnectString("a"));
@@ -164,8 +164,8 @@ namespace NORRORA.Tests
         public void AccountAndSaleTypesMapToTheirKind()
         {
             Assert.Equal(AccountDrCrType.Debit, GMod.GetAcntDrCr(AccountBookType.None));
-            Assert.Equal(AccountDrCrType.Debit, GMod.GetAcntDrCr(AccountBookType.PaymentVoucher));
-            Assert.Equal(AccountDrCrType.Credit, GMod.GetAcntDrCr(AccountBookType.DepositSlip));
+            Assert.Equal(AccountDrCrType.Debit, GMod.GetAcntDrCr(AccountBookType.DepositSlip));
+            Assert.Equal(AccountDrCrType.Credit, GMod.GetAcntDrCr(AccountBookType.PaymentVoucher));
             Assert.Equal(AccountDrCrType.Debit, GMod.GetAcntDrCr(AccountBookType.Debit));
             Assert.Equal(AccountDrCrType.Credit, GMod.GetAcntDrCr(AccountBookType.Credit));
 
