@@ -75,7 +75,7 @@ namespace NORRORA
                 sb.AppendLine(st.ToString());
                 sb.AppendLine();
                 // 로그파일 저장
-                string sDirTemp = AppDomain.CurrentDomain.BaseDirectory + "UnHandledException"; ;
+                string sDirTemp = AppDomain.CurrentDomain.BaseDirectory + "UnHandledException";
                 string sLogFile = sDirTemp + @"\" + System.DateTime.Now.ToString("yyyyMMdd_HHmmss_") + "logFile.txt";
                 try
                 {
@@ -143,7 +143,7 @@ namespace NORRORA
         {
             int keepWeeks = 3;
             SqlLogWriteType sqlLogWriteType = SqlLogWriteType.Deleted;
-            bool bue = true;
+            bool isWriteSql = true;
             //삭제할때 keepWeks주일 이전의 데이타가 삭제된다.
             keepWeeks = 3;
 
@@ -152,10 +152,10 @@ namespace NORRORA
             if (sVal != string.Empty)
             {
                 sqlLogWriteType = (SqlLogWriteType)GMod.ConvertToInt(sVal);
-                GVar.Db.InitLogWriter(sqlLogWriteType, keepWeeks, bue);
+                GVar.Db.InitLogWriter(sqlLogWriteType, keepWeeks, isWriteSql);
             }
             else
-                GVar.Db.InitLogWriter(sqlLogWriteType, keepWeeks, bue);
+                GVar.Db.InitLogWriter(sqlLogWriteType, keepWeeks, isWriteSql);
 
             GVar.ConfigDB = new DbObject.Options(GVar.Db);
             if (GVar.ConfigDB.LoadAllOptions() == false)
@@ -177,8 +177,7 @@ namespace NORRORA
                 return;
             }
 
-            App app = (App)App.Current;
-            if (app.AppInit(m_dbIP, m_dbName, m_Uid_DB) == false)
+            if (AppInit(m_dbIP, m_dbName, m_Uid_DB) == false)
             {
                 Shutdown();
                 return;

@@ -127,8 +127,6 @@ namespace NORRORA
             // instead of returning false.
             string sFileName = GetFileName(ftpFilePath);
 
-            StringBuilder serverFiles = new StringBuilder();
-
             FtpWebRequest ftpRequest = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ftpServerIP + ":" + ftpPort + "/" + ftpFilePath));
             ftpRequest.UseBinary = true;
             ftpRequest.UsePassive = usePassive;
@@ -137,7 +135,6 @@ namespace NORRORA
 
             FtpWebResponse response = null;
 
-            string line = string.Empty;
             try
             {
                 response = ftpRequest.GetResponse() as FtpWebResponse;
@@ -247,9 +244,6 @@ namespace NORRORA
                 {
                     // Read File And Write To FTP File
                     byte[] buffer = new byte[1024];
-                    var filecount = localFileStream.Length / 1024;
-
-                    int curCount = 0;
                     while (true)
                     {
                         int read = localFileStream.Read(buffer, 0, buffer.Length);
@@ -258,7 +252,6 @@ namespace NORRORA
                             break;
 
                         requestStream.Write(buffer, 0, read);
-                        curCount = curCount + 1;
                     }
 
                     // Closing the request stream is what completes the upload on the server.
@@ -341,7 +334,6 @@ namespace NORRORA
 
                 string result = string.Empty;
                 FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse();
-                long size = response.ContentLength;
                 Stream datastream = response.GetResponseStream();
                 StreamReader sr = new StreamReader(datastream, ftpEncoding);
                 result = sr.ReadToEnd();
@@ -512,7 +504,6 @@ namespace NORRORA
                 }
 
                 ftpStream = response.GetResponseStream();
-                long cl = response.ContentLength / 1024;
                 int bufferSize = 1024;
                 int readCount;
                 byte[] buffer = new byte[bufferSize];
@@ -520,13 +511,10 @@ namespace NORRORA
                 // Copies in 1024-byte blocks until Read returns 0.
                 readCount = ftpStream.Read(buffer, 0, bufferSize);
 
-                int curCount = 0;
                 while (readCount > 0)
                 {
                     outputStream.Write(buffer, 0, readCount);
                     readCount = ftpStream.Read(buffer, 0, bufferSize);
-
-                    curCount = curCount + 1;
                 }
 
                 ftpStream.Close();
@@ -686,7 +674,7 @@ namespace NORRORA
                 {
                     // Keeps the text after the last '/': "dir/a.txt" gives "a.txt". With no '/',
                     // LastIndexOf is -1, so the whole entry is kept.
-                    result = files[i].ToString().Substring(files[i].ToString().LastIndexOf('/') + 1, files[i].ToString().Length - files[i].ToString().LastIndexOf('/') - 1);
+                    result = files[i].Substring(files[i].LastIndexOf('/') + 1, files[i].Length - files[i].LastIndexOf('/') - 1);
                     // The entry name is joined to the folder with a backslash and then passed to
                     // DeleteFTP.
                     DeleteFTP(_dirName + "\\" + result);
@@ -721,7 +709,7 @@ namespace NORRORA
                 response.Close();
                 for (int i = 0; i < files.Length; i++)
                 {
-                    if (files[i].ToString() == dirName)
+                    if (files[i] == dirName)
                     {
                         return true;
                     }

@@ -980,7 +980,6 @@ namespace NORRORA
             bool chkUse = false;    // MAC 사용승인 확인
             bool chkNew = false;    // MAC 신규 등록 확인
             bool chkUpd = false;    // MAC 수정 확인
-            bool result;            // 최종 결과값
 
             string macAddress = string.Empty;
             string compName = string.Empty;
@@ -1104,9 +1103,7 @@ namespace NORRORA
                 _sLocalMac = macAddress;
             }
 
-            result = chkUse;
-
-            return result;
+            return chkUse;
         }
 
         public static bool CheckSecurityTIME(int _usercode)
@@ -1456,9 +1453,7 @@ namespace NORRORA
         /// </summary>
         private static DataTable SoleReportGroup(DataTable _dt)
         {
-            DataTable dtRtn = new DataTable();
-
-            dtRtn = _dt.Clone();
+            DataTable dtRtn = _dt.Clone();
 
             //임대별
             var groups = from tab in _dt.AsEnumerable()
@@ -1519,9 +1514,7 @@ namespace NORRORA
 
         private static DataTable AgencyReportGroup(DataTable _dt, bool _bViewDate)
         {
-            DataTable dtRtn = new DataTable();
-
-            dtRtn = _dt.Clone();
+            DataTable dtRtn = _dt.Clone();
 
             //대리점별
             if (_bViewDate == false)
@@ -1654,9 +1647,7 @@ namespace NORRORA
         /// </summary>
         private static DataTable CustReportGroup(DataTable _dt, bool _bViewDate)
         {
-            DataTable dtRtn = new DataTable();
-
-            dtRtn = _dt.Clone();
+            DataTable dtRtn = _dt.Clone();
 
             //거래처별
             if (_bViewDate == false)
@@ -1788,9 +1779,7 @@ namespace NORRORA
         /// </summary>
         private static DataTable ProdReportGroup(DataTable _dt)
         {
-            DataTable dtRtn = new DataTable();
-
-            dtRtn = _dt.Clone();
+            DataTable dtRtn = _dt.Clone();
 
             //상품별
             var groups = from tab in _dt.AsEnumerable()
@@ -1842,9 +1831,7 @@ namespace NORRORA
         /// </summary>
         private static DataTable CustCateCodeNORRORAGroup(DataTable _dt)
         {
-            DataTable dtRtn = new DataTable();
-
-            dtRtn = _dt.Clone();
+            DataTable dtRtn = _dt.Clone();
 
             var groups = from tab in _dt.AsEnumerable()
                          group tab by new
@@ -1880,7 +1867,7 @@ namespace NORRORA
         /// </summary>
         private static double Change(object values)
         {
-            return Convert.ToDouble(Math.Round(double.Parse(values.ToString()), 5));
+            return Math.Round(double.Parse(values.ToString()), 5);
         }
 
         /// <summary>
@@ -1890,11 +1877,11 @@ namespace NORRORA
         {
             long iValue = 0;
 
-            if (_value == null || _value.ToString() == string.Empty)
+            if (_value == null || _value == string.Empty)
             {
                 iValue = 0;
             }
-            else if (long.TryParse(_value.ToString(), out iValue) == false)
+            else if (long.TryParse(_value, out iValue) == false)
             {
                 // long.TryParse로 변환되지 않았다면 
                 if (_value == "True")

@@ -290,7 +290,7 @@ namespace NORRORA.BaseClasses {
 
         public DataRow GetResultRowCommon() {
             if (SelectedDataTable != null && SelectedDataTable.Rows.Count > 0)
-                return SelectedDataTable.Rows[0] as DataRow;
+                return SelectedDataTable.Rows[0];
             return null;
         }
 

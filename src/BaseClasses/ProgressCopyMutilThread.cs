@@ -26,7 +26,6 @@ namespace NORRORA.BaseClasses {
 
         // Wrapper method for use with thread pool.
         public void ThreadPoolCallback(Object threadContext) {
-            int threadIndex = (int)threadContext;
             _bSuccYn = CopyFile();
             _doneEvent.Set();
         }
